@@ -51,7 +51,7 @@ namespace SuperEnalottoWinner_DL
                 // This index is only provisional, because OrdinaEstrazioni renumbers every draw
                 // after the file has been read.
                 estrazione.IndiceEstrazione = numEstrazioniLette;
-                estrazione.DataEstrazione = Convert.ToDateTime(splitted[0]);
+                estrazione.DataEstrazione = DateTime.ParseExact(splitted[0], "d/M/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 estrazione.Estratti.Elementi.Add(Convert.ToInt16(splitted[1]));
                 estrazione.Estratti.Elementi.Add(Convert.ToInt16(splitted[2]));
                 estrazione.Estratti.Elementi.Add(Convert.ToInt16(splitted[3]));
@@ -122,8 +122,7 @@ namespace SuperEnalottoWinner_DL
                 indice++;
 
                 string sData = "";
-                // The date is written as dd/MM/yyyy whatever the culture, but Load parses it with
-                // Convert.ToDateTime under the current culture.
+                // The date is written as dd/MM/yyyy whatever the culture, the layout Load parses.
                 sData = estrazione.DataEstrazione.Day.ToString("00") + "/" +
                         estrazione.DataEstrazione.Month.ToString("00") + "/" +
                         estrazione.DataEstrazione.Year.ToString("0000") + ";";

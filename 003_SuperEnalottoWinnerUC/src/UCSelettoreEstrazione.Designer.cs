@@ -26,19 +26,19 @@ namespace SuperEnalottoWinner_UC
             this.dateTimePickerData.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerData.Location = new System.Drawing.Point(3, 4);
             this.dateTimePickerData.Name = "dateTimePickerData";
-            this.dateTimePickerData.Size = new System.Drawing.Size(200, 20);
+            this.dateTimePickerData.Size = new System.Drawing.Size(180, 20);
             this.dateTimePickerData.TabIndex = 0;
             this.dateTimePickerData.ValueChanged += new System.EventHandler(this.dateTimePickerData_ValueChanged);
             // 
             // labelIndice
             // 
             this.labelIndice.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.labelIndice.Location = new System.Drawing.Point(209, 4);
+            this.labelIndice.Location = new System.Drawing.Point(189, 4);
             this.labelIndice.Name = "labelIndice";
-            this.labelIndice.Size = new System.Drawing.Size(73, 20);
+            this.labelIndice.Size = new System.Drawing.Size(60, 20);
             this.labelIndice.TabIndex = 1;
             this.labelIndice.Text = "0";
-            this.labelIndice.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelIndice.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // UCSelettoreEstrazione
             // 

@@ -60,7 +60,7 @@ namespace SuperEnalottoWinner_UC
 
         private void UpdateGrid()
         {
-            for (int i = 1; i <= Consts.MAX_NUMERI_ESTRAZIONE; i++)
+            for (int i = 1; i <= Consts.MAX_NUMERI; i++)
             {
                 // Labels are found by name, so one not named label_N_<number> is skipped.
                 var label = (Label)groupBox1.Controls["label_N_" + i.ToString()];

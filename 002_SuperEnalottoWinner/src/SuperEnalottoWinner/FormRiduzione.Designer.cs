@@ -111,7 +111,6 @@ namespace SuperEnalottoWinner
             this.toolStripButtonInterrompi.Name = "toolStripButtonInterrompi";
             this.toolStripButtonInterrompi.Size = new System.Drawing.Size(83, 22);
             this.toolStripButtonInterrompi.Text = "Interrompi";
-            this.toolStripButtonInterrompi.Visible = false;
             this.toolStripButtonInterrompi.Click += new System.EventHandler(this.toolStripButton1_Click);
             // 
             // toolStripButton1
@@ -182,7 +181,6 @@ namespace SuperEnalottoWinner
             this.label2.Size = new System.Drawing.Size(53, 13);
             this.label2.TabIndex = 33;
             this.label2.Text = "Iterazione";
-            this.label2.Visible = false;
             // 
             // labelIterazione
             // 
@@ -193,7 +191,6 @@ namespace SuperEnalottoWinner
             this.labelIterazione.Size = new System.Drawing.Size(13, 13);
             this.labelIterazione.TabIndex = 34;
             this.labelIterazione.Text = "0";
-            this.labelIterazione.Visible = false;
             // 
             // label3
             // 
@@ -318,7 +315,6 @@ namespace SuperEnalottoWinner
             this.labelBestIter.Size = new System.Drawing.Size(13, 13);
             this.labelBestIter.TabIndex = 48;
             this.labelBestIter.Text = "0";
-            this.labelBestIter.Visible = false;
             // 
             // label8
             // 
@@ -328,7 +324,6 @@ namespace SuperEnalottoWinner
             this.label8.Size = new System.Drawing.Size(91, 13);
             this.label8.TabIndex = 47;
             this.label8.Text = "Migliore iterazione";
-            this.label8.Visible = false;
             // 
             // labelSestineRidotto
             // 

@@ -71,6 +71,8 @@ namespace SuperEnalottoWinner
         // Close form
         private void CloseForm()
         {
+            // A run in progress ends after its current pass, so the form can close.
+            _itera = false;
             this.Close();
         }
 
@@ -318,14 +320,10 @@ namespace SuperEnalottoWinner
                 if ((sestineApp.Count < _ridotto.Count) || first)
                 {
                     first = false;
-                    _ridotto.AddRange(sestineApp);
+                    _ridotto = new List<Numeri>(sestineApp);
                     labelBestIter.Text = iterazione.ToString();
                     labelSestineRidotto.Text = _ridotto.Count.ToString();
                 }
-
-                // Clearing the flag here ends the loop after a single pass, whether or not the
-                // stop button was pressed.
-                _itera = false;
             }
         }
 

@@ -194,14 +194,13 @@ namespace SuperEnalottoWinner
                         DatoSpia dato = new DatoSpia();
                         dato.spia.Elementi.AddRange(spia.Elementi);
                         dato.listaEstrazioni = new List<Estrazione>();
-                        // Follow-ups run from j+1 to j+colpi but never past ultimaEstrazione. With
-                        // j=40, colpi 5 and ultimaEstrazione 100, they are draws 41 to 45.
-                        for (int k = j + 1; k <= Math.Min(j + colpi, ultimaEstrazione); k++)
+                        // Follow-ups run from j+1 to j+colpi, in the room ElaboraMetodologia leaves
+                        // after ultimaEstrazione. With j=40 and colpi 5, they are draws 41 to 45.
+                        for (int k = j + 1; k <= j + colpi; k++)
                         {
                             Estrazione extemp = Statiche.archivio.LeggiEstrazione(k);
                             dato.listaEstrazioni.Add(extemp);
                         }
-                        // A spy draw at ultimaEstrazione has no follow-ups and is not recorded.
                         if (dato.listaEstrazioni.Count > 0) _analisiSpie.Add(estraz, dato);
                         // Only the first matching spy combination is kept per draw, since a second
                         // Add with the same draw key would throw.
@@ -452,7 +451,7 @@ namespace SuperEnalottoWinner
             l.Text = "Percentuale di vincita";
             // Integer division truncates: 2 positives of 3 cases give 66.
             int percentuale = _analisiSpie.Count > 0 ? countTotalOn * 100 / _analisiSpie.Count : 0;
-            l.SubItems.Add(percentuale.ToString("##") + "%");
+            l.SubItems.Add(percentuale.ToString() + "%");
             listViewCompendio.Items.Add(l);
             l = new ListViewItem();
             l.Text = "Casi analizzati";
