@@ -323,15 +323,15 @@ namespace SuperEnalottoWinner
                         if (numeriCoperti.Elementi.Count == combinazioneN)
                         {
                             _copertura.Add(numeriCoperti);
+                            // The stored row is referenced by _copertura, so a fresh one is needed
+                            // for the next group.
+                            numeriCoperti = new Numeri();
                             // A limit of 0 means unlimited. Once reached, the loop exits with
                             // cases still uncovered.
                             if (numericUpDownMaxSestinePrevisione.Value > 0 && _copertura.Count >= numericUpDownMaxSestinePrevisione.Value)
                             {
                                 break;
                             }
-                            // The stored row is referenced by _copertura, so a fresh one is needed
-                            // for the next group.
-                            numeriCoperti = new Numeri();
                         }
 
                         foreach (Estrazione k1 in sestinaVincenteNum.estrCoperte)
