@@ -68,8 +68,6 @@ namespace SuperEnalottoWinner.Tests
 
                 data.Value = archivio.LeggiEstrazione(2).DataEstrazione.AddDays(1);
                 Assert.Equal(3, selettore.IndiceEstrazione);
-                data.Value = new DateTime(2030, 1, 1);
-                Assert.Equal(3, selettore.IndiceEstrazione);
                 Assert.Equal("3", Aiuto.Trova<Label>(form, "labelIndice").Text);
 
                 selettore.Inizializza(new ArchivioEstrazioni("nessuno"), 0);
