@@ -32,8 +32,8 @@ namespace SuperEnalottoWinner_DL
         {
             _estrazioni.Clear();
 
-            // The reader is closed only at the end, so an exception while parsing leaves the file
-            // open.
+            // The reader is closed in the finally block, so an exception while parsing does not
+            // leave the file open.
             StreamReader sr = new StreamReader(_archivioFilename);
             _estrazioni.Clear();
 
@@ -41,41 +41,46 @@ namespace SuperEnalottoWinner_DL
             int numEstrazioniCaricate = 0;
             int numEstrazioniLette = 0;
 
-            while ((sRiga = sr.ReadLine()) != null)
+            try
             {
-                string[] splitted = sRiga.Split(';');
+                while ((sRiga = sr.ReadLine()) != null)
+                {
+                    string[] splitted = sRiga.Split(';');
 
-                numEstrazioniLette++; 
+                    numEstrazioniLette++; 
 
-                Estrazione estrazione = new Estrazione();
-                // This index is only provisional, because OrdinaEstrazioni renumbers every draw
-                // after the file has been read.
-                estrazione.IndiceEstrazione = numEstrazioniLette;
-                estrazione.DataEstrazione = DateTime.ParseExact(splitted[0], "d/M/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                estrazione.Estratti.Elementi.Add(Convert.ToInt16(splitted[1]));
-                estrazione.Estratti.Elementi.Add(Convert.ToInt16(splitted[2]));
-                estrazione.Estratti.Elementi.Add(Convert.ToInt16(splitted[3]));
-                estrazione.Estratti.Elementi.Add(Convert.ToInt16(splitted[4]));
-                estrazione.Estratti.Elementi.Add(Convert.ToInt16(splitted[5]));
-                estrazione.Estratti.Elementi.Add(Convert.ToInt16(splitted[6]));
+                    Estrazione estrazione = new Estrazione();
+                    // This index is only provisional, because OrdinaEstrazioni renumbers every draw
+                    // after the file has been read.
+                    estrazione.IndiceEstrazione = numEstrazioniLette;
+                    estrazione.DataEstrazione = DateTime.ParseExact(splitted[0], "d/M/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                    estrazione.Estratti.Elementi.Add(Convert.ToInt16(splitted[1]));
+                    estrazione.Estratti.Elementi.Add(Convert.ToInt16(splitted[2]));
+                    estrazione.Estratti.Elementi.Add(Convert.ToInt16(splitted[3]));
+                    estrazione.Estratti.Elementi.Add(Convert.ToInt16(splitted[4]));
+                    estrazione.Estratti.Elementi.Add(Convert.ToInt16(splitted[5]));
+                    estrazione.Estratti.Elementi.Add(Convert.ToInt16(splitted[6]));
 
-                estrazione.Jolly = Convert.ToInt16(splitted[7]);
-                estrazione.Super = Convert.ToInt16(splitted[8]);
+                    estrazione.Jolly = Convert.ToInt16(splitted[7]);
+                    estrazione.Super = Convert.ToInt16(splitted[8]);
 
-                // Using the line counter as the key means a duplicate date in the file still gets
-                // a unique key.
-                _estrazioni.Add(numEstrazioniLette, estrazione);
+                    // Using the line counter as the key means a duplicate date in the file still gets
+                    // a unique key.
+                    _estrazioni.Add(numEstrazioniLette, estrazione);
 
-                int q, r;
-                // numEstrazioniCaricate is never incremented, so r is always 0 and the callback
-                // fires for every line read.
-                q = Math.DivRem(numEstrazioniCaricate, 100, out r);
-                if (r == 0)
-                    if (loader != null)
-                        loader("Caricata estrazione del " + estrazione.DataEstrazione.ToShortDateString());
+                    int q, r;
+                    // The callback fires for the first draw read and then every 100 draws, for
+                    // example at draws 1, 101 and 201.
+                    q = Math.DivRem(numEstrazioniCaricate++, 100, out r);
+                    if (r == 0)
+                        if (loader != null)
+                            loader("Caricata estrazione del " + estrazione.DataEstrazione.ToShortDateString());
+                }
             }
-
-            sr.Close();
+            finally
+            {
+                sr.Close();
+            }
 
             // Sorting by date lets the file be stored in any order, and later code can treat
             // higher indexes as later draws.

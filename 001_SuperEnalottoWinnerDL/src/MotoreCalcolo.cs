@@ -290,7 +290,7 @@ namespace SuperEnalottoWinner_DL
 
 
                 if (stat.statisticaRitardo.ritardi.Count > 0)
-                    stat.statisticaRitardo.ritardoMedio = somma / (stat.statisticaRitardo.ritardi.Count);
+                    stat.statisticaRitardo.ritardoMedio = (double)somma / (stat.statisticaRitardo.ritardi.Count);
                 if (stat.statisticaFrequenza.frequenza > 0)
                     stat.statisticaFrequenza.frequenzaMedia = tempInt / stat.statisticaFrequenza.frequenza;
 

@@ -11,6 +11,10 @@ namespace SuperEnalottoWinner_DL
     {
         List<int> _elementi;
 
+        // One generator for every Completa, since generators made in quick succession share the
+        // clock seed and would repeat the same numbers.
+        static Random rd = new Random();
+
         //------------------------------------------------------
         // Elementi
         // Lista dei numeri estratti
@@ -159,9 +163,6 @@ namespace SuperEnalottoWinner_DL
                     nuovi.Add(i);
             }
 
-            // A new Random is seeded from the clock on each call, so calls made in quick
-            // succession can produce the same numbers.
-            Random rd = new Random();
             List<int> estratti = new List<int>();
 
             // Prendo una quantità di numeri pari a 6-this.Elementi
