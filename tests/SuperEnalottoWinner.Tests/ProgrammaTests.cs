@@ -138,6 +138,15 @@ namespace SuperEnalottoWinner.Tests
                 Assert.Equal("1", condizionato.Text);
                 Assert.Equal("03;04;05;06;07;08;", Aiuto.Trova<ListView>(form, "listViewRidotto").Items[0].Text);
             }
+
+            // Senza archivio nessun numero ha un ritardo attuale.
+            Statiche.archivio = new ArchivioEstrazioni("nessuno");
+            using (FormRiduzione form = Apri(1, 2, 3, 4, 5, 6, 7, 8))
+            {
+                Aiuto.Trova<CheckBox>(form, "checkBoxCondRitAtt").Checked = true;
+                Calcola(form, () => true);
+                Assert.Equal("0", Aiuto.Trova<Label>(form, "labelSestineCondizionato").Text);
+            }
         }
     }
 

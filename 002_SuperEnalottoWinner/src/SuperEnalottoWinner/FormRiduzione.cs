@@ -222,7 +222,8 @@ namespace SuperEnalottoWinner
                 foreach (int num in sestina.Elementi)
                 {
                     _motoreStat.StatisticaNumeri.TryGetValue(num, out valStat);
-                    if (valStat.statisticaRitardo.ritardoAttuale < numericUpDownRitAttDa.Value || valStat.statisticaRitardo.ritardoAttuale > numericUpDownRitAttA.Value)
+                    // With an empty archive no number has a delay, so none meets the condition.
+                    if (valStat == null || valStat.statisticaRitardo.ritardoAttuale < numericUpDownRitAttDa.Value || valStat.statisticaRitardo.ritardoAttuale > numericUpDownRitAttA.Value)
                         return false;
                 }
             }

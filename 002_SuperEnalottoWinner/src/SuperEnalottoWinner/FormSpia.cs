@@ -365,6 +365,9 @@ namespace SuperEnalottoWinner
             }
             catch (Exception)
             {
+                // The error reaches toolStripButtonCalcola_Click, which shows it and skips the
+                // detail view of a partial cover.
+                throw;
             }
         }
 
