@@ -112,6 +112,7 @@ namespace SuperEnalottoWinner_UC
                 if (control is Label)
                     (control as Label).BackColor = _bckColor;
             }
+            UpdateForm();
         }
 
         private void buttonAll_Click(object sender, EventArgs e)

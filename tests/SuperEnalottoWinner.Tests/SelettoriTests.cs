@@ -42,6 +42,7 @@ namespace SuperEnalottoWinner.Tests
 
                 Aiuto.Trova<Button>(form, "buttonReset").PerformClick();
                 Assert.Empty(selettore.SelectedNumbersList.Elementi);
+                Assert.Equal(5, modifiche);
                 Assert.NotEqual(Color.Red, Aiuto.Trova<Label>(form, "label_N_20").BackColor);
 
                 Aiuto.Trova<Button>(form, "buttonAll").PerformClick();
