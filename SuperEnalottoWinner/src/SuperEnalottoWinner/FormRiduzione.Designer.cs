@@ -33,7 +33,7 @@ namespace SuperEnalottoWinner
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.toolStripButtonCalcola = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonInterrompi = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonSalva = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButtonIndietro = new System.Windows.Forms.ToolStripButton();
             this.label1 = new System.Windows.Forms.Label();
@@ -86,7 +86,7 @@ namespace SuperEnalottoWinner
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripButtonCalcola,
             this.toolStripButtonInterrompi,
-            this.toolStripButton1,
+            this.toolStripButtonSalva,
             this.toolStripSeparator1,
             this.toolStripButtonIndietro});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
@@ -111,16 +111,16 @@ namespace SuperEnalottoWinner
             this.toolStripButtonInterrompi.Name = "toolStripButtonInterrompi";
             this.toolStripButtonInterrompi.Size = new System.Drawing.Size(83, 22);
             this.toolStripButtonInterrompi.Text = "Interrompi";
-            this.toolStripButtonInterrompi.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.toolStripButtonInterrompi.Click += new System.EventHandler(this.toolStripButtonInterrompi_Click);
             // 
-            // toolStripButton1
+            // toolStripButtonSalva
             // 
-            this.toolStripButton1.Image = global::SuperEnalottoWinner.Properties.Resources.save;
-            this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.Size = new System.Drawing.Size(54, 22);
-            this.toolStripButton1.Text = "Salva";
-            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click_1);
+            this.toolStripButtonSalva.Image = global::SuperEnalottoWinner.Properties.Resources.save;
+            this.toolStripButtonSalva.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButtonSalva.Name = "toolStripButtonSalva";
+            this.toolStripButtonSalva.Size = new System.Drawing.Size(54, 22);
+            this.toolStripButtonSalva.Text = "Salva";
+            this.toolStripButtonSalva.Click += new System.EventHandler(this.toolStripButtonSalva_Click);
             // 
             // toolStripSeparator1
             // 
@@ -523,7 +523,7 @@ namespace SuperEnalottoWinner
         private System.Windows.Forms.NumericUpDown numericUpDownRitAttA;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.NumericUpDown numericUpDownRitAttDa;
-        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStripButton toolStripButtonSalva;
         private System.Windows.Forms.SaveFileDialog saveFileDialogSistema;
     }
 }

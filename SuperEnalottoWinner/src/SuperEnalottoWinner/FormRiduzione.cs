@@ -29,11 +29,11 @@ namespace SuperEnalottoWinner
 
             // Even counts are limited to 1..6.
             numericUpDownPariDa.Minimum = 1;
-            numericUpDownPariDa.Maximum = 6;
+            numericUpDownPariDa.Maximum = Consts.MAX_NUMERI_ESTRAZIONE;
             numericUpDownPariDa.Value = 2;
 
             numericUpDownPariA.Minimum = 1;
-            numericUpDownPariA.Maximum = 6;
+            numericUpDownPariA.Maximum = Consts.MAX_NUMERI_ESTRAZIONE;
             numericUpDownPariA.Value = 4;
 
         }
@@ -89,7 +89,7 @@ namespace SuperEnalottoWinner
         private void toolStripButtonCalcola_Click(object sender, EventArgs e)
         {
             //Verifica numeri selezionati
-            if (ucSelettoreNumeri1.SelectedNumbersList.Elementi.Count > 6)
+            if (ucSelettoreNumeri1.SelectedNumbersList.Elementi.Count > Consts.MAX_NUMERI_ESTRAZIONE)
             {
                 // Riduci only loops while this flag is true.
                 _itera = true;
@@ -154,7 +154,7 @@ namespace SuperEnalottoWinner
         {
             _numeriIntegrale = ucSelettoreNumeri1.SelectedNumbersList;
             // The full count is shown before any condition is applied.
-            _sestineIntegrale = Combinations((ulong)_numeriIntegrale.Elementi.Count, 6);
+            _sestineIntegrale = Combinations((ulong)_numeriIntegrale.Elementi.Count, (ulong)Consts.MAX_NUMERI_ESTRAZIONE);
             labelSestineIntegrale.Text = _sestineIntegrale.ToString();
 
             _condizionato.Clear();
@@ -197,8 +197,6 @@ namespace SuperEnalottoWinner
         // Verifica condizionamento
         private bool SoddisfaCondizioni(Numeri sestina)
         {
-            bool trovato = true;
-
             int numeriPari, numeriDispari;
             numeriPari = sestina.ContaPari();
             // The odd count is derived from the even count rather than counted.
@@ -228,7 +226,7 @@ namespace SuperEnalottoWinner
                 }
             }
 
-            return trovato;
+            return true;
         }
 
         // -----------------------------------------------------------
@@ -259,7 +257,7 @@ namespace SuperEnalottoWinner
                 Application.DoEvents();
 
                 List<Numeri> compr = new List<Numeri>();
-                List<Numeri> temp = new List<Numeri>();
+                List<Numeri> comprApp = new List<Numeri>();
                 Random rnd = new Random();
 
 
@@ -288,15 +286,15 @@ namespace SuperEnalottoWinner
                     {
                         Application.DoEvents();
                         int m = 0;
-                        // temp is reused for each candidate; its contents are copied into compr
-                        // only when the candidate becomes the new best.
-                        temp.Clear();
+                        // comprApp is reused for each candidate; its contents are copied into
+                        // compr only when the candidate becomes the new best.
+                        comprApp.Clear();
                         foreach (Numeri n2 in condizion)
                         {
                             if (n1.ContaDifferenze(n2) <= garanzia)
                             {
                                 m++;
-                                temp.Add(n2);
+                                comprApp.Add(n2);
                             }
                         }
 
@@ -307,7 +305,7 @@ namespace SuperEnalottoWinner
                             selNum = n1;
                             mMax = m;
                             compr.Clear();
-                            compr.AddRange(temp);
+                            compr.AddRange(comprApp);
                         }
                     }
 
@@ -350,7 +348,7 @@ namespace SuperEnalottoWinner
 
         // -----------------------------------------------------------
         // interrompe
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void toolStripButtonInterrompi_Click(object sender, EventArgs e)
         {
             // The flag is only checked at the top of Riduci's outer loop, so the current pass
             // still completes.
@@ -360,43 +358,43 @@ namespace SuperEnalottoWinner
 
         // -----------------------------------------------------------
         // Salva il ridotto
-        private void toolStripButton1_Click_1(object sender, EventArgs e)
+        private void toolStripButtonSalva_Click(object sender, EventArgs e)
         {
             if (saveFileDialogSistema.ShowDialog() == DialogResult.OK)
             {
-                StreamWriter sr = new StreamWriter(saveFileDialogSistema.FileName);
-                sr.WriteLine("Numer integrale");
-                sr.WriteLine(ucSelettoreNumeri1.SelectedNumbers);
+                StreamWriter sw = new StreamWriter(saveFileDialogSistema.FileName);
+                sw.WriteLine("Numer integrale");
+                sw.WriteLine(ucSelettoreNumeri1.SelectedNumbers);
 
-                sr.WriteLine("");
-                sr.WriteLine("Condizioni");
+                sw.WriteLine("");
+                sw.WriteLine("Condizioni");
                 if (checkBoxCondPari.Checked)
-                    sr.WriteLine("    sui numeri pari da " + numericUpDownPariDa.Value.ToString() + " a " + numericUpDownPariA.Value.ToString());
+                    sw.WriteLine("    sui numeri pari da " + numericUpDownPariDa.Value.ToString() + " a " + numericUpDownPariA.Value.ToString());
                 else
-                    sr.WriteLine("    sui numeri pari non attivata");
+                    sw.WriteLine("    sui numeri pari non attivata");
 
                 if (checkBoxCondDispari.Checked)
-                    sr.WriteLine("    sui numeri dispari da " + numericUpDownDispariDa.Value.ToString() + " a " + numericUpDownDispariA.Value.ToString());
+                    sw.WriteLine("    sui numeri dispari da " + numericUpDownDispariDa.Value.ToString() + " a " + numericUpDownDispariA.Value.ToString());
                 else
-                    sr.WriteLine("    sui numeri dispari non attivata");
+                    sw.WriteLine("    sui numeri dispari non attivata");
 
                 if (checkBoxCondRitAtt.Checked)
-                    sr.WriteLine("    sui ritardi attuali da " + numericUpDownRitAttDa.Value.ToString() + " a " + numericUpDownRitAttA.Value.ToString());
+                    sw.WriteLine("    sui ritardi attuali da " + numericUpDownRitAttDa.Value.ToString() + " a " + numericUpDownRitAttA.Value.ToString());
                 else
-                    sr.WriteLine("    sui ritardi attuali non attivata");
+                    sw.WriteLine("    sui ritardi attuali non attivata");
 
-                sr.WriteLine("");
-                sr.WriteLine("Sestine integrale: " + this._sestineIntegrale.ToString());
-                sr.WriteLine("Sestine condizionato: " + _condizionato.Count.ToString());
+                sw.WriteLine("");
+                sw.WriteLine("Sestine integrale: " + this._sestineIntegrale.ToString());
+                sw.WriteLine("Sestine condizionato: " + _condizionato.Count.ToString());
 
-                sr.WriteLine("");
-                sr.WriteLine("Ridotto");
-                foreach (Numeri ridO in _ridotto)
+                sw.WriteLine("");
+                sw.WriteLine("Ridotto");
+                foreach (Numeri sestina in _ridotto)
                 {
                     // Each sestina is written through its ToString.
-                    sr.WriteLine(ridO);
+                    sw.WriteLine(sestina);
                 }
-                sr.Close();
+                sw.Close();
 
                 MessageBox.Show("Salvataggio terminato", "Informazione", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
