@@ -198,8 +198,7 @@ namespace SuperEnalottoWinner
                         // after ultimaEstrazione. With j=40 and colpi 5, they are draws 41 to 45.
                         for (int k = j + 1; k <= j + colpi; k++)
                         {
-                            Estrazione extemp = Statiche.archivio.LeggiEstrazione(k);
-                            dato.listaEstrazioni.Add(extemp);
+                            dato.listaEstrazioni.Add(Statiche.archivio.LeggiEstrazione(k));
                         }
                         if (dato.listaEstrazioni.Count > 0) _analisiSpie.Add(estraz, dato);
                         // Only the first matching spy combination is kept per draw, since a second
@@ -219,26 +218,25 @@ namespace SuperEnalottoWinner
             {
                 _copertura = new List<Numeri>();
                 Numeri numeriCoperti = new Numeri();
-                Dictionary<Estrazione, List<string>> auxJollyList = new Dictionary<Estrazione, List<string>>();
+                Dictionary<Estrazione, List<string>> gruppiPerCaso = new Dictionary<Estrazione, List<string>>();
                 Dictionary<string, Counter> tempListaGiocoSestine = new Dictionary<string, Counter>();
-                List<Estrazione> _rimanenti = new List<Estrazione>();
-                Dictionary<string, int> dizionarioSestine = new Dictionary<string, int>();
+                List<Estrazione> rimanenti = new List<Estrazione>();
 
-                foreach (Estrazione k in _analisiSpie.Keys) _rimanenti.Add(k);
+                foreach (Estrazione k in _analisiSpie.Keys) rimanenti.Add(k);
                 toolStripProgressBar1.Value = 0;
-                toolStripProgressBar1.Maximum = _rimanenti.Count;
-                int inizioRimanenti = _rimanenti.Count;
+                toolStripProgressBar1.Maximum = rimanenti.Count;
+                int inizioRimanenti = rimanenti.Count;
                 // Picked groups are appended until they reach this size. For "Due", three pairs
                 // make 6 numbers; for "Tre", two triples make 6; for "Quattro", a single quadruple
                 // makes 4.
-                int combinazioneN = 6;
+                int combinazioneN = Consts.MAX_NUMERI_ESTRAZIONE;
                 switch (comboBoxVincitaCercata.SelectedIndex)
                 {
                     case 0:
-                        combinazioneN = 6;
+                        combinazioneN = Consts.MAX_NUMERI_ESTRAZIONE;
                         break;
                     case 1:
-                        combinazioneN = 6;
+                        combinazioneN = Consts.MAX_NUMERI_ESTRAZIONE;
                         break;
                     case 2:
                         combinazioneN = 4;
@@ -248,20 +246,20 @@ namespace SuperEnalottoWinner
                 // This is a greedy cover. Each pass picks the group found in the most uncovered
                 // cases and removes those cases. The top group always covers at least one
                 // remaining case, so the loop shrinks every pass.
-                while (_rimanenti.Count > 0)
+                while (rimanenti.Count > 0)
                 {
-                    toolStripProgressBar1.Value = inizioRimanenti - _rimanenti.Count;
-                    auxJollyList.Clear();
+                    toolStripProgressBar1.Value = inizioRimanenti - rimanenti.Count;
+                    gruppiPerCaso.Clear();
                     tempListaGiocoSestine.Clear();
                     // scorre le estrazioni ancora non coperte e estrae le sestine utili alle coperture   
-                    foreach (Estrazione k in _rimanenti)
+                    foreach (Estrazione k in rimanenti)
                     {
                         DatoSpia datoSpia = null;
-                        // Keys in _rimanenti come from _analisiSpie, so the lookup always
+                        // Keys in rimanenti come from _analisiSpie, so the lookup always
                         // succeeds.
                         _analisiSpie.TryGetValue(k, out datoSpia);
-                        List<string> tryJollyList = new List<string>();
-                        auxJollyList.Add(k, tryJollyList);
+                        List<string> gruppiCaso = new List<string>();
+                        gruppiPerCaso.Add(k, gruppiCaso);
                         foreach (Estrazione k1 in datoSpia.listaEstrazioni)
                         {
                             // The group size is SelectedIndex+2, giving 2, 3 or 4 numbers for Due,
@@ -271,9 +269,9 @@ namespace SuperEnalottoWinner
                             {
                                 // Keys are deduplicated per case, so a case counts once per group
                                 // even if several follow-ups contain it.
-                                if (!tryJollyList.Contains(tempSestina.Key)) 
+                                if (!gruppiCaso.Contains(tempSestina.Key)) 
                                 {
-                                    tryJollyList.Add(tempSestina.Key);
+                                    gruppiCaso.Add(tempSestina.Key);
                                 }
                                 if (!tempListaGiocoSestine.ContainsKey(tempSestina.Key))
                                 {
@@ -289,14 +287,12 @@ namespace SuperEnalottoWinner
                     {
                         Counter c = null;
                         tempListaGiocoSestine.TryGetValue(k1, out c);
-                        int countThis = 0;
-                        foreach (Estrazione k in auxJollyList.Keys)
+                        foreach (Estrazione k in gruppiPerCaso.Keys)
                         {
-                            List<string> tryJollyList = null;
-                            auxJollyList.TryGetValue(k, out tryJollyList);
-                            if (tryJollyList.Contains(k1))
+                            List<string> gruppiCaso = null;
+                            gruppiPerCaso.TryGetValue(k, out gruppiCaso);
+                            if (gruppiCaso.Contains(k1))
                             {
-                                countThis++;
                                 c.estrCoperte.Add(k);
                             }
                         }
@@ -311,10 +307,8 @@ namespace SuperEnalottoWinner
                         return -firstPair.Value.estrCoperte.Count.CompareTo(nextPair.Value.estrCoperte.Count);
                     }
                     );
-                    string sestinaVincente = "";
                     if (myList.Count > 0)
                     {
-                        sestinaVincente = myList[0].Key;
                         Counter sestinaVincenteNum = myList[0].Value;
                         numeriCoperti.Elementi.AddRange(sestinaVincenteNum.numeri.Elementi);
                         
@@ -335,12 +329,12 @@ namespace SuperEnalottoWinner
                         }
 
                         foreach (Estrazione k1 in sestinaVincenteNum.estrCoperte)
-                            _rimanenti.Remove(k1);
+                            rimanenti.Remove(k1);
                     }
                 }
                 toolStripProgressBar1.Value = toolStripProgressBar1.Maximum;
                 // A partly filled last row is still kept as a cover row.
-                if (numeriCoperti.Elementi.Count < 6 && numeriCoperti.Elementi.Count > 0) _copertura.Add(numeriCoperti);
+                if (numeriCoperti.Elementi.Count < Consts.MAX_NUMERI_ESTRAZIONE && numeriCoperti.Elementi.Count > 0) _copertura.Add(numeriCoperti);
 
                 // elimina eventuali numeri duplicati nelle sestine
                 foreach (Numeri n in _copertura)
@@ -348,7 +342,7 @@ namespace SuperEnalottoWinner
 
                 // completa tutti gli eventuali elementi di copertura rimasti indietro
                 foreach (Numeri n in _copertura)
-                    if (n.Elementi.Count < 6) n.Completa();
+                    if (n.Elementi.Count < Consts.MAX_NUMERI_ESTRAZIONE) n.Completa();
 
                 // carica le sestine in lista
                 listViewCoperturaMigliore.Items.Clear();
@@ -401,7 +395,7 @@ namespace SuperEnalottoWinner
                         foreach (Estrazione k1 in datum.listaEstrazioni)
                         { 
                             // manda in un colpo gli insiemi da due a sei numeri
-                            for (int j = 2; j <= 6; j++)
+                            for (int j = 2; j <= Consts.MAX_NUMERI_ESTRAZIONE; j++)
                             {
                                 List<Numeri> temp = Utilities.GetCombinazioniInt(k1.Estratti, j);
                                 // scandisce le combinazioni e verifica se la combinazione di copertura corrente è una di quelle calcolate
