@@ -35,7 +35,6 @@ namespace SuperEnalottoWinner_DL
             // The reader is closed in the finally block, so an exception while parsing does not
             // leave the file open.
             StreamReader sr = new StreamReader(_archivioFilename);
-            _estrazioni.Clear();
 
             string sRiga = "";
             int numEstrazioniCaricate = 0;
@@ -68,10 +67,10 @@ namespace SuperEnalottoWinner_DL
                     // a unique key.
                     _estrazioni.Add(numEstrazioniLette, estrazione);
 
-                    int q, r;
+                    int r;
                     // The callback fires for the first draw read and then every 100 draws, for
                     // example at draws 1, 101 and 201.
-                    q = Math.DivRem(numEstrazioniCaricate++, 100, out r);
+                    Math.DivRem(numEstrazioniCaricate++, 100, out r);
                     if (r == 0)
                         if (loader != null)
                             loader("Caricata estrazione del " + estrazione.DataEstrazione.ToShortDateString());
@@ -148,9 +147,9 @@ namespace SuperEnalottoWinner_DL
 
                 if (loader != null)
                 {
-                    int q, r;
+                    int r;
                     // Reports progress every 100 draws, for example at draws 100, 200 and 300.
-                    q = Math.DivRem(indice, 100, out r);
+                    Math.DivRem(indice, 100, out r);
                     if (r == 0)
                         loader("Salvata estrazione del " + estrazione.DataEstrazione.ToShortDateString());
                 }

@@ -58,15 +58,13 @@ namespace SuperEnalottoWinner_DL
         //------------------------------------------------------
         public bool ContieneNumeri(Numeri numeriDaCercare)
         {
-            bool bTuttiNumeriPresenti = true;
-
             foreach (int numero in numeriDaCercare.Elementi)
             {
                 if (!_estratti.Contains(numero))
                     return false;
             }
 
-            return bTuttiNumeriPresenti;
+            return true;
         }
 
 

@@ -134,7 +134,7 @@ namespace SuperEnalottoWinner_DL
         public void CalcolaRitardiFrequenze(int primaEstrazione, int ultimaEstrazione)
         {
 
-            int tempInt = 0;
+            int numeroEstrazioni = 0;
 
             int mediaNumeriMinimo = Int32.MaxValue;
             int mediaNumeriMassimo = Int32.MinValue;
@@ -280,7 +280,7 @@ namespace SuperEnalottoWinner_DL
             }
 
             // Length of the range, inclusive, for example draws 1..100 gives 100.
-            tempInt = ultimaEstrazione - primaEstrazione + 1;
+            numeroEstrazioni = ultimaEstrazione - primaEstrazione + 1;
             foreach (Statistica stat in _statistica.Values)
             {
                 int somma = 0;
@@ -292,7 +292,7 @@ namespace SuperEnalottoWinner_DL
                 if (stat.statisticaRitardo.ritardi.Count > 0)
                     stat.statisticaRitardo.ritardoMedio = (double)somma / (stat.statisticaRitardo.ritardi.Count);
                 if (stat.statisticaFrequenza.frequenza > 0)
-                    stat.statisticaFrequenza.frequenzaMedia = tempInt / stat.statisticaFrequenza.frequenza;
+                    stat.statisticaFrequenza.frequenzaMedia = numeroEstrazioni / stat.statisticaFrequenza.frequenza;
 
             }
 
@@ -345,8 +345,7 @@ namespace SuperEnalottoWinner_DL
                 return (-1 * ((pair1.Value).CompareTo(pair2.Value)));
             });
 
-            List<KeyValuePair<Numeri, int>> ret = list;
-            return ret;
+            return list;
         }
 
 

@@ -58,7 +58,7 @@ namespace SuperEnalottoWinner_DL
             string[] splitted = temp.Split(';');
 
             foreach (string s in splitted)
-                _elementi.Add((Int16)Convert.ToInt16(s));
+                _elementi.Add(Convert.ToInt16(s));
         }
 
         //------------------------------------------------------
@@ -95,8 +95,8 @@ namespace SuperEnalottoWinner_DL
         //------------------------------------------------------
         public bool Contains(Numeri numeri)
         {
-            foreach (int pippo in numeri.Elementi)
-                if (!_elementi.Contains(pippo))
+            foreach (int numero in numeri.Elementi)
+                if (!_elementi.Contains(numero))
                     return false;
 
             return true;
@@ -111,8 +111,8 @@ namespace SuperEnalottoWinner_DL
             // Counts duplicates in the argument each time, so {5,5} against {5} gives 2.
             int ret = 0;
 
-            foreach(int pippo in numeri.Elementi)
-                if (_elementi.Contains(pippo))
+            foreach(int numero in numeri.Elementi)
+                if (_elementi.Contains(numero))
                     ret++;
 
             return ret;
@@ -140,9 +140,9 @@ namespace SuperEnalottoWinner_DL
         {
             Numeri nuovi = new Numeri();
 
-            foreach(int temp in _elementi)
-                if(!nuovi.Contains(temp))
-                    nuovi.Elementi.Add(temp);
+            foreach(int numero in _elementi)
+                if(!nuovi.Contains(numero))
+                    nuovi.Elementi.Add(numero);
 
             _elementi.Clear();
             _elementi.AddRange(nuovi.Elementi);

@@ -250,9 +250,8 @@ namespace SuperEnalottoWinner_DL
         {
             long ret = 1;
             long numeratore = totaleNumeri;
-            long temp1 = totaleNumeri - dimensioneCombinazione;
-            // This equals dimensioneCombinazione, which is the number of factors in the numerator.
-            long contatore = totaleNumeri - temp1;
+            // One factor in the numerator for each element of the combination.
+            long contatore = dimensioneCombinazione;
             long potenza = totaleNumeri - 1;
             long denominatoreX1;
 
@@ -291,7 +290,7 @@ namespace SuperEnalottoWinner_DL
         {
 
             TipoSortita tipoSortita = TipoSortita.Nessuna;
-            int temp = 0;
+            int quantiSortiti = 0;
             numeriSortiti = new Numeri();
             numeriSortiti.Elementi.Clear();
 
@@ -303,11 +302,11 @@ namespace SuperEnalottoWinner_DL
                 if (combinazioneCercata.Contains(combinazioneDaCercare.Elementi[i - 1]))
                 {
                     numeriSortiti.Elementi.Add(combinazioneDaCercare.Elementi[i - 1]);
-                    temp++;
+                    quantiSortiti++;
                     posVincenti.Elementi.Add(i);
                 }
 
-            switch (temp)
+            switch (quantiSortiti)
             {
                 // A single match is not a prize tier, so it maps to Nessuna.
                 case 0:
@@ -356,11 +355,11 @@ namespace SuperEnalottoWinner_DL
         //------------------------------------------------------
         public static int SommaModulo55(int a, int b)
         {
-            int tempInt = a + b;
-            while (tempInt > 55)
-                tempInt = tempInt - 55;
+            int somma = a + b;
+            while (somma > 55)
+                somma = somma - 55;
 
-            return tempInt;
+            return somma;
         }
 
         //------------------------------------------------------
@@ -368,11 +367,11 @@ namespace SuperEnalottoWinner_DL
         //------------------------------------------------------
         public static int DifferenzaModulo55(int a, int b)
         {
-            int tempInt = a - b;
-            if (tempInt <= 0)
-                tempInt = tempInt +  55;
+            int differenza = a - b;
+            if (differenza <= 0)
+                differenza = differenza +  55;
 
-            return tempInt;
+            return differenza;
         }
 
 
